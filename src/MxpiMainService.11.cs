@@ -5,10 +5,6 @@ namespace modelnum.WebReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MxpiMain5_2SoapBinding", Namespace="urn:client.v5_2.soap.mx.hp.com")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(MxpiLmPlpBean))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(MxpiNodeRelationship))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(MxpiNodeRelationship2))]

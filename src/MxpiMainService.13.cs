@@ -37,17 +37,16 @@ public partial class MxpiMainService : System.Web.Services.Protocols.SoapHttpCli
     /// context, such as a UI thread.
     /// </summary>
     private void OnNOT_AN_API_METHOD_IGNORE__INIT_TESTOperationCompleted(object arg) {
-        // The event raised here is InitializeTestCompleted, not one named after the operation, so
-        // subscribers must attach to that name. With no subscriber the outcome, including any
-        // error, is silently dropped.
-        if ((this.InitializeTestCompleted != null)) {
+        // The event raised here is named after the operation. With no subscriber the outcome,
+        // including any error, is silently dropped.
+        if ((this.NOT_AN_API_METHOD_IGNORE__INIT_TESTCompleted != null)) {
             // The base class always hands this callback an InvokeCompletedEventArgs, so the cast
             // does not fail for completions it raises.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // The operation returns nothing, so plain AsyncCompletedEventArgs is enough. Results
             // are not passed on; only the error, the cancelled flag and the user state reach the
             // handler.
-            this.InitializeTestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.NOT_AN_API_METHOD_IGNORE__INIT_TESTCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -78,11 +77,10 @@ public partial class MxpiMainService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnNOT_AN_API_METHOD_IGNORE__TERM_TESTOperationCompleted(object arg) {
-        // The event raised here is TerminateTestCompleted, not one named after the operation. A
-        // handler attached to any other name never hears of this call.
-        if ((this.TerminateTestCompleted != null)) {
+        // The event raised here is named after the operation.
+        if ((this.NOT_AN_API_METHOD_IGNORE__TERM_TESTCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.TerminateTestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.NOT_AN_API_METHOD_IGNORE__TERM_TESTCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

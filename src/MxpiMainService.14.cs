@@ -6,10 +6,6 @@ namespace modelnum.WebReference {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MxpiMain5_2SoapBinding", Namespace="urn:client.v5_2.soap.mx.hp.com")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(MxpiTargetResults))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(MxpiStringArray2))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(MxpiFilter))]

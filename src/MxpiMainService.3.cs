@@ -9,10 +9,6 @@ namespace modelnum.WebReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MxpiMain5_2SoapBinding", Namespace="urn:client.v5_2.soap.mx.hp.com")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(MxpiNodeRelationship3))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(MxpiManagementPath))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(MxpiNodeRelationship2))]

@@ -28,16 +28,16 @@ namespace modelnum.WebReference {
         /// <summary>
         /// Runs when InvokeAsync finishes, posted through the synchronization context that was
         /// current when the call started (for example a UI thread). If nothing is attached to
-        /// this.s, the outcome, including any error, is dropped without notice.
+        /// this.appendPatchEntitlementListCompleted, the outcome, including any error, is dropped without notice.
         /// </summary>
         private void OnappendPatchEntitlementListOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.appendPatchEntitlementListCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for this path.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed along rather than thrown here. Whatever receives
                 // the call has to check them before it uses the result.
-                this.s(this, new appendPatchEntitlementListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.appendPatchEntitlementListCompleted(this, new appendPatchEntitlementListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,13 +88,13 @@ namespace modelnum.WebReference {
         }
         
         /// <summary>
-        /// If nothing is attached to this.t, the result is discarded; the request has still been
+        /// If nothing is attached to this.updatePatchEntitlementListCompleted, the result is discarded; the request has still been
         /// sent and acted on by the server.
         /// </summary>
         private void OnupdatePatchEntitlementListOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.updatePatchEntitlementListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new updatePatchEntitlementListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updatePatchEntitlementListCompleted(this, new updatePatchEntitlementListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,12 +142,12 @@ namespace modelnum.WebReference {
         }
         
         /// <summary>
-        /// With this.u unset, the completion is ignored, errors included.
+        /// With this.createPatchEntitlementListCompleted unset, the completion is ignored, errors included.
         /// </summary>
         private void OncreatePatchEntitlementListOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.createPatchEntitlementListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new createPatchEntitlementListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createPatchEntitlementListCompleted(this, new createPatchEntitlementListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,12 +191,12 @@ namespace modelnum.WebReference {
         }
         
         /// <summary>
-        /// With this.v unset, nothing observes this completion.
+        /// With this.buildPatchEntitlementListCompleted unset, nothing observes this completion.
         /// </summary>
         private void OnbuildPatchEntitlementListOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.buildPatchEntitlementListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new buildPatchEntitlementListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.buildPatchEntitlementListCompleted(this, new buildPatchEntitlementListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,12 +231,12 @@ namespace modelnum.WebReference {
         }
         
         /// <summary>
-        /// With this.w unset, the returned array is dropped.
+        /// With this.getInstalledPatchesWithRollbackCompleted unset, the returned array is dropped.
         /// </summary>
         private void OngetInstalledPatchesWithRollbackOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.getInstalledPatchesWithRollbackCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new getInstalledPatchesWithRollbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInstalledPatchesWithRollbackCompleted(this, new getInstalledPatchesWithRollbackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,10 +268,10 @@ namespace modelnum.WebReference {
         }
         
         private void OngetInstalledPatchesOperationCompleted(object arg) {
-            // With this.x unset, the completion is ignored.
-            if ((this.x != null)) {
+            // With this.getInstalledPatchesCompleted unset, the completion is ignored.
+            if ((this.getInstalledPatchesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new getInstalledPatchesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInstalledPatchesCompleted(this, new getInstalledPatchesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,10 +304,10 @@ namespace modelnum.WebReference {
         }
         
         private void OngetInstalledPatchesByNodeOperationCompleted(object arg) {
-            // With this.y unset, the completion is ignored.
-            if ((this.y != null)) {
+            // With this.getInstalledPatchesByNodeCompleted unset, the completion is ignored.
+            if ((this.getInstalledPatchesByNodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new getInstalledPatchesByNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInstalledPatchesByNodeCompleted(this, new getInstalledPatchesByNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,10 +339,10 @@ namespace modelnum.WebReference {
         }
         
         private void OngetPatchedNodesByPatchIdOperationCompleted(object arg) {
-            // With this.z unset, the completion is ignored.
-            if ((this.z != null)) {
+            // With this.getPatchedNodesByPatchIdCompleted unset, the completion is ignored.
+            if ((this.getPatchedNodesByPatchIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new getPatchedNodesByPatchIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPatchedNodesByPatchIdCompleted(this, new getPatchedNodesByPatchIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,10 +375,10 @@ namespace modelnum.WebReference {
         }
         
         private void OngetPatchEntitlementListOperationCompleted(object arg) {
-            // With this.aa unset, the completion is ignored.
-            if ((this.aa != null)) {
+            // With this.getPatchEntitlementListCompleted unset, the completion is ignored.
+            if ((this.getPatchEntitlementListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new getPatchEntitlementListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPatchEntitlementListCompleted(this, new getPatchEntitlementListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -412,10 +412,10 @@ namespace modelnum.WebReference {
         }
         
         private void OnsetStatusColumnVisibilityOperationCompleted(object arg) {
-            // With this.ab unset, the completion is ignored.
-            if ((this.ab != null)) {
+            // With this.setStatusColumnVisibilityCompleted unset, the completion is ignored.
+            if ((this.setStatusColumnVisibilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new setStatusColumnVisibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setStatusColumnVisibilityCompleted(this, new setStatusColumnVisibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,10 +472,10 @@ namespace modelnum.WebReference {
         }
         
         private void OnsetStatusColumnStateOperationCompleted(object arg) {
-            // With this.ac unset, the completion is ignored.
-            if ((this.ac != null)) {
+            // With this.setStatusColumnStateCompleted unset, the completion is ignored.
+            if ((this.setStatusColumnStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new setStatusColumnStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setStatusColumnStateCompleted(this, new setStatusColumnStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,10 +510,10 @@ namespace modelnum.WebReference {
         }
         
         private void OngetStatusColumnStateOperationCompleted(object arg) {
-            // With this.ad unset, the completion is ignored.
-            if ((this.ad != null)) {
+            // With this.getStatusColumnStateCompleted unset, the completion is ignored.
+            if ((this.getStatusColumnStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new getStatusColumnStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStatusColumnStateCompleted(this, new getStatusColumnStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -585,10 +585,10 @@ namespace modelnum.WebReference {
         }
         
         private void OnsetldStatusColumnStateOperationCompleted(object arg) {
-            // With this.ae unset, the completion is ignored.
-            if ((this.ae != null)) {
+            // With this.setldStatusColumnStateCompleted unset, the completion is ignored.
+            if ((this.setldStatusColumnStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new setldStatusColumnStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setldStatusColumnStateCompleted(this, new setldStatusColumnStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -77,15 +77,15 @@ namespace modelnum.WebReference {
         /// cancelled.
         /// </summary>
         private void OnlmUseDeployedKeybySNOperationCompleted(object arg) {
-            // When bp is null, the outcome is dropped, including any Error, and the caller gets no
+            // When lmUseDeployedKeybySNCompleted is null, the outcome is dropped, including any Error, and the caller gets no
             // signal that the call ended.
-            if ((this.bp != null)) {
+            if ((this.lmUseDeployedKeybySNCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on unchanged. When either is set, Results carries
                 // no return value, so a handler must check both before reading the result.
-                this.bp(this, new lmUseDeployedKeybySNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmUseDeployedKeybySNCompleted(this, new lmUseDeployedKeybySNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,10 +129,10 @@ namespace modelnum.WebReference {
         
         private void OnlmIsLicensedOperationCompleted(object arg) {
             // The same rules apply as in the lmUseDeployedKeybySN completion: nothing is raised
-            // when bq is null, and Error and Cancelled must be checked first.
-            if ((this.bq != null)) {
+            // when lmIsLicensedCompleted is null, and Error and Cancelled must be checked first.
+            if ((this.lmIsLicensedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new lmIsLicensedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmIsLicensedCompleted(this, new lmIsLicensedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmIsLicensed1OperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.lmIsLicensed1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new lmIsLicensed1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmIsLicensed1Completed(this, new lmIsLicensed1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmIsLicensedbySNOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.lmIsLicensedbySNCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new lmIsLicensedbySNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmIsLicensedbySNCompleted(this, new lmIsLicensedbySNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmIsLicensedbySN1OperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.lmIsLicensedbySN1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new lmIsLicensedbySN1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmIsLicensedbySN1Completed(this, new lmIsLicensedbySN1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +326,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmEnumerateKeysOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.lmEnumerateKeysCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new lmEnumerateKeysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmEnumerateKeysCompleted(this, new lmEnumerateKeysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -371,9 +371,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmUseKeyOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.lmUseKeyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new lmUseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmUseKeyCompleted(this, new lmUseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,9 +437,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmWriteCertificateOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.lmWriteCertificateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new lmWriteCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmWriteCertificateCompleted(this, new lmWriteCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +474,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmReadCertificateOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.lmReadCertificateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new lmReadCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmReadCertificateCompleted(this, new lmReadCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmRemoveCertificateOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.lmRemoveCertificateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new lmRemoveCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmRemoveCertificateCompleted(this, new lmRemoveCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,9 +547,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnisValidLogonTokenOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.isValidLogonTokenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new isValidLogonTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isValidLogonTokenCompleted(this, new isValidLogonTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -577,9 +577,9 @@ namespace modelnum.WebReference {
         }
         
         private void OngetEventsOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.getEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new getEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEventsCompleted(this, new getEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -24,9 +24,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmGetKeyTypesAvailableOperationCompleted(object arg) {
-            if ((this.hi != null)) {
+            if ((this.lmGetKeyTypesAvailableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hi(this, new lmGetKeyTypesAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmGetKeyTypesAvailableCompleted(this, new lmGetKeyTypesAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -55,9 +55,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmGetPLPInfoOperationCompleted(object arg) {
-            if ((this.hj != null)) {
+            if ((this.lmGetPLPInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hj(this, new lmGetPLPInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmGetPLPInfoCompleted(this, new lmGetPLPInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,9 +84,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmUpdateProductNamesOperationCompleted(object arg) {
-            if ((this.hk != null)) {
+            if ((this.lmUpdateProductNamesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hk(this, new lmUpdateProductNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmUpdateProductNamesCompleted(this, new lmUpdateProductNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmRegisterProductForAssignOperationCompleted(object arg) {
-            if ((this.hl != null)) {
+            if ((this.lmRegisterProductForAssignCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new lmRegisterProductForAssignCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmRegisterProductForAssignCompleted(this, new lmRegisterProductForAssignCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmUnRegisterProductForAssignOperationCompleted(object arg) {
-            if ((this.hm != null)) {
+            if ((this.lmUnRegisterProductForAssignCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new lmUnRegisterProductForAssignCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmUnRegisterProductForAssignCompleted(this, new lmUnRegisterProductForAssignCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmIsLicensedbyUUIDOperationCompleted(object arg) {
-            if ((this.hn != null)) {
+            if ((this.lmIsLicensedbyUUIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hn(this, new lmIsLicensedbyUUIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmIsLicensedbyUUIDCompleted(this, new lmIsLicensedbyUUIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnlmLicenseByEnclosureOperationCompleted(object arg) {
-            if ((this.ho != null)) {
+            if ((this.lmLicenseByEnclosureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ho(this, new lmLicenseByEnclosureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lmLicenseByEnclosureCompleted(this, new lmLicenseByEnclosureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace modelnum.WebReference {
         }
         
         private void OngetCMSConnectionStatusOperationCompleted(object arg) {
-            if ((this.hp != null)) {
+            if ((this.getCMSConnectionStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new getCMSConnectionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCMSConnectionStatusCompleted(this, new getCMSConnectionStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace modelnum.WebReference {
         }
         
         private void OnwriteCRA_TaskResultsOperationCompleted(object arg) {
-            if ((this.hq != null)) {
+            if ((this.writeCRA_TaskResultsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.writeCRA_TaskResultsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
