@@ -8,7 +8,7 @@ namespace modal_num
     {
         private System.Xml.XmlNodeList _fnames;
 
-        private string path1 = Environment.CurrentDirectory + @"\xml\reportcatalog.xml";
+        private string path1 = System.IO.Path.Combine(Environment.CurrentDirectory, "xml", "reportcatalog.xml");
 
         private XmlDocument _doc = new XmlDocument();
         public bool YourMethod(System.Xml.XmlNodeList fnames, int i)

@@ -5,7 +5,7 @@ using System.IO;
 namespace modelnum.Tests
 {
     // Runs the built modelnum.exe under Mono the way a user does: from a folder of its own that
-    // holds xml/reportcatalog.xml, with MONO_IOMAP=all.
+    // holds xml/reportcatalog.xml.
     public class ModelnumRun
     {
         public string Output;
@@ -24,7 +24,6 @@ namespace modelnum.Tests
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
             using (var process = Process.Start(start))
             {
                 var output = process.StandardOutput.ReadToEnd();
